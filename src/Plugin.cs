@@ -17,7 +17,7 @@ namespace WalletLib
         {
             // Log stays null until Awake has run, so it must not be used before the plugin loads.
             Plugin.Log = base.Logger;
-            Plugin.Log.LogInfo((object)("WalletLib " + MyPluginInfo.Version + " loaded"));
+            Plugin.Log.LogInfo("WalletLib " + MyPluginInfo.Version + " loaded");
         }
     }
 }
